@@ -1,0 +1,9 @@
+// The start: does Unity's part, then clicks share.
+public static class Program {
+	public static void Main (string[] args) {
+		new animacionLoading().SendMessage("Awake");
+		new buttonTakePhoto().SendMessage("Awake");
+		buttonTakePhoto.instance.imagenFinal = System.IO.File.ReadAllBytes(args[0]);
+		new sharePicTwitter().SendMessage("OnMouseDown");
+	}
+}
