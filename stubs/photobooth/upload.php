@@ -1,3 +1,3 @@
 <?php
-// Stand-in for the booth's photo server: keeps the posted photo.
-move_uploaded_file($_FILES['theFile']['tmp_name'], __DIR__ . '/images/' . $_FILES['theFile']['name']);
+// Stand-in for the booth's photo server.
+move_uploaded_file($_FILES['theFile']['tmp_name'], 'images/' . $_FILES['theFile']['name']);
