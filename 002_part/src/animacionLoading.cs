@@ -11,5 +11,6 @@ public class animacionLoading : UnityEngine.MonoBehaviour {
     public void Update() {
         int index = (int)(UnityEngine.Time.time * framesPerSecond % frames.Length);
         renderer.material.mainTexture = frames[index];
+        renderer.enabled = activo;
     }
 }
