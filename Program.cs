@@ -1,4 +1,4 @@
-// The start: does Unity's part.
+// Entry point: does Unity's part.
 public static class Program {
 	public static void Main (string[] args) {
 		new animacionLoading().SendMessage("Awake");

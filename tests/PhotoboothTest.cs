@@ -3,7 +3,7 @@ using System.IO;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using UnityEngine;
 [TestClass]
-public class JobsTest {
+public class PhotoboothTest {
 	[TestMethod]
 	public void SharesTheUploadedPhotoOnTwitter () {
 		File.WriteAllBytes("photo.png", new byte[3]);
